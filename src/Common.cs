@@ -5,7 +5,7 @@ namespace SSS4_sharp
     /// <summary>
     /// Stateless checks and index-to-name lookups; nothing here keeps state between calls.
     /// </summary>
-    static class Common
+    public static class Common
     {
         /// <summary>
         /// 色違いの判定をします。
@@ -90,9 +90,7 @@ namespace SSS4_sharp
                 case 22: return "なまいき　";
                 case 23: return "しんちょう";
                 case 24: return "きまぐれ　";
-                // Values outside 0..24 return the same name as 0, so the result cannot show that
-                // the index was out of range.
-                default: return "がんばりや";
+                default: return "(エラー)";
             }
         }
 
