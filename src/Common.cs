@@ -18,15 +18,15 @@ namespace SSS4_sharp
         {
             // The 32-bit personality value is split into its upper and lower 16-bit halves, and
             // each half is XORed against the trainer IDs.
-            UInt16 a = (UInt16)(pid >> 16);
-            UInt16 b = (UInt16)(pid & 0xffff);
-            // The UInt16 operands are promoted to int, so ret stays within 0..65535 and is never
+            UInt16 upper = (UInt16)(pid >> 16);
+            UInt16 lower = (UInt16)(pid & 0xffff);
+            // The UInt16 operands are promoted to int, so combined stays within 0..65535 and is never
             // negative.
-            int ret = (a ^ b) ^ (sid ^ tid);
+            int combined = (upper ^ lower) ^ (sid ^ tid);
             // A result below 8 means the top 13 bits of the combined XOR are all zero. Example:
-            // pid 0x12345678 gives 0x1234 ^ 0x5678 = 0x444C; with tid ^ sid = 0x4449, ret is 5 and
+            // pid 0x12345678 gives 0x1234 ^ 0x5678 = 0x444C; with tid ^ sid = 0x4449, combined is 5 and
             // the check passes.
-            if (ret <= 7)
+            if (combined <= 7)
                 return true;
             return false;
         }
